@@ -1,0 +1,4025 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Migrations.TelleTor.Migrations
+{
+    /// <inheritdoc />
+    public partial class Ac_DecisionFile : Migration
+    {
+        /// <inheritdoc />
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            // MaxIdentifierLength 128 matches SQL Server's limit on names. Constraint and index
+            // names longer than this would be truncated by EF when it generates them.
+            modelBuilder
+                .HasAnnotation("ProductVersion", "8.0.15")
+                .HasAnnotation("Relational:MaxIdentifierLength", 128);
+
+            // This sets identity columns as the default key-generation strategy for SQL Server.
+            // Each entity below still states UseIdentityColumn explicitly, and keys without it,
+            // such as TransactionStatusCode and UserTypeCode, get no identity.
+            SqlServerModelBuilderExtensions.UseIdentityColumns(modelBuilder);
+
+            // This entity is one row per authority a decision is sent to, with its receipt state.
+            // The receipt fields IsRecieved, ReceivingDate and RecievedBy are nullable so a row
+            // can exist before receipt. ReceivingDateHijri, however, is required, so inserts must
+            // supply a string even when nothing has been received yet.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.AC_DecisionAuthority", b =>
+                {
+                    b.Property<int>("DecisionAuthorityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("DecisionAuthorityCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("DecisionCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("IsRecieved")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("ReceivingDate")
+                        .HasColumnType("datetime");
+
+                    // This column is NOT NULL even though the Gregorian ReceivingDate above is
+                    // nullable. Code that creates unreceived rows must still write a value here.
+                    b.Property<string>("ReceivingDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // RecievedBy is an optional link to SecurityUser (see
+                    // FK_AC_DecisionAuthority_SecurityUser below). Null means no receiving user is
+                    // recorded.
+                    b.Property<int?>("RecievedBy")
+                        .HasColumnType("int");
+
+                    // Authority and decision are both indexed, but there is no unique index on the
+                    // pair. The same authority can be attached to one decision more than once
+                    // unless application code prevents it.
+                    b.HasKey("DecisionAuthorityCode");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("DecisionCode");
+
+                    b.HasIndex("RecievedBy");
+
+                    b.ToTable("AC_DecisionAuthority", (string)null);
+                });
+
+            // This entity holds the files attached to a decision. Each row belongs to exactly one
+            // AcDecision through the required DecisionCode.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.Ac_DecisionFile", b =>
+                {
+                    b.Property<int>("DecisionFileCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("DecisionFileCode"));
+
+                    b.Property<int>("DecisionCode")
+                        .HasColumnType("int");
+
+                    // FilePath is limited to 250 characters and is required. Longer paths fail on
+                    // save with a truncation error from SQL Server, not with a silent cut.
+                    b.Property<string>("FilePath")
+                        .IsRequired()
+                        .HasMaxLength(250)
+                        .HasColumnType("nvarchar(250)");
+
+                    b.HasKey("DecisionFileCode");
+
+                    b.HasIndex("DecisionCode");
+
+                    b.ToTable("AC_DecisionFile", (string)null);
+                });
+
+            // Each row records one location for a decision. LocationCode is a tinyint, so valid
+            // codes lie from 0 to 255, matching Location.LocationCode.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.Ac_DecisionLocation", b =>
+                {
+                    b.Property<int>("DecisionLocationCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("DecisionLocationCode"));
+
+                    b.Property<int>("DecisionCode")
+                        .HasColumnType("int");
+
+                    // No foreign key to Location is configured for this column in the snapshot.
+                    // Only the byte range and the non-null constraint are enforced here.
+                    b.Property<byte>("LocationCode")
+                        .HasColumnType("tinyint");
+
+                    b.HasKey("DecisionLocationCode");
+
+                    // There is no unique index on DecisionCode and LocationCode together, so
+                    // duplicate location rows for one decision are possible.
+                    b.HasIndex("DecisionCode");
+
+                    b.ToTable("AC_DecisionLocation", (string)null);
+                });
+
+            // Authorities are the senders and receivers that decisions, transactions, replies and
+            // delegations refer to. The table is mapped with an explicit primary key name,
+            // PK_Authority.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", b =>
+                {
+                    b.Property<int>("AuthorityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("AuthorityCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    // The column comment records the meaning of the stored values: 1 is CEO, 2 is
+                    // AC, and 3 is Other. Because it is a tinyint with no check constraint, any
+                    // value from 0 to 255 is accepted by the database.
+                    b.Property<byte>("AuthorityKind")
+                        .HasColumnType("tinyint")
+                        .HasComment("1=CEO,2=AC,3=Other");
+
+                    b.Property<byte?>("AuthorityLevel")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("AuthoritySerial")
+                        .IsRequired()
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    // DepartmentCode is stored as free text, up to 20 characters, with no foreign
+                    // key to Departments configured in this model.
+                    b.Property<string>("DepartmentCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("ExternalAuthoritySerial")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    // IsActive is nullable but has a database default of 1. A row inserted without
+                    // a value is active, and only an explicit null or false makes it otherwise.
+                    b.Property<bool?>("IsActive")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((1))");
+
+                    // LocationCode is required and links to the shared Location table through
+                    // FK_AC_Authority_Location, so every authority belongs to one location.
+                    b.Property<byte>("LocationCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<string>("ShortName")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    // The key name PK_Authority is fixed so that the model matches the existing
+                    // constraint. Renaming it here would make the next migration drop and recreate
+                    // the primary key.
+                    b.HasKey("AuthorityCode")
+                        .HasName("PK_Authority");
+
+                    b.HasIndex("LocationCode");
+
+                    b.ToTable("AC_Authority", (string)null);
+                });
+
+            // Action types are a lookup table. NeedReply marks types that expect a reply, and the
+            // same flag is copied per row in AcTransactionAuthority.NeedReply.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcActionType", b =>
+                {
+                    b.Property<int>("ActionTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("ActionTypeCode"));
+
+                    // HasColumnName repeats the property name, so the column stays "Arabic_Name"
+                    // even if a naming convention would otherwise change it.
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<bool>("NeedReply")
+                        .HasColumnType("bit");
+
+                    b.HasKey("ActionTypeCode");
+
+                    b.ToTable("AC_ActionType", (string)null);
+                });
+
+            // A delegation links two authorities for a period given by FromDate and ToDate. Both
+            // dates are required datetime values. The database enforces no ordering between them,
+            // so FromDate <= ToDate must be checked by the caller.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcAuthorityDelegation", b =>
+                {
+                    b.Property<int>("DelegationCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("DelegationCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("CreatedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("CreationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("CreationDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // DelegatorAuthorityCode and AuthorityCode both point at AC_Authority, through
+                    // separate required foreign keys. Neither can be null, and nothing here stops
+                    // both from holding the same authority.
+                    b.Property<int>("DelegatorAuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("FromDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("ModificationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ModificationDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("ModifiedBy")
+                        .HasColumnType("int");
+
+                    // RowStatusCode is a plain int with no foreign key in this model, so its
+                    // allowed values are not enforced by the database.
+                    b.Property<int>("RowStatusCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("ToDate")
+                        .HasColumnType("datetime");
+
+                    b.HasKey("DelegationCode");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("CreatedBy");
+
+                    b.HasIndex("DelegatorAuthorityCode");
+
+                    b.HasIndex("ModifiedBy");
+
+                    b.ToTable("AC_AuthorityDelegation", (string)null);
+                });
+
+            // A decision belongs to one authority and one decision type, both required. Files and
+            // locations hang off it through the DecisionFiles and DecisionLocations collections.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecision", b =>
+                {
+                    b.Property<int>("DecisionCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("DecisionCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Body")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int>("CreatedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("CreationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("CreationDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime>("DecisionDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("DecisionDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // DecisionSerial is optional and limited to 10 characters, while
+                    // DecisionTypeSerial is required. A draft can be saved without its own serial
+                    // but not without the type serial.
+                    b.Property<string>("DecisionSerial")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int>("DecisionTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("DecisionTypeSerial")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // DecisionYear is a tinyint, so it can only hold 0 to 255. A full four-digit
+                    // year does not fit and would overflow on save.
+                    b.Property<byte>("DecisionYear")
+                        .HasColumnType("tinyint");
+
+                    // IsDraft is a non-nullable bit with no database default. EF always sends the
+                    // CLR value, which is false unless it is set.
+                    b.Property<bool>("IsDraft")
+                        .HasColumnType("bit");
+
+                    // The decision's own LocationCode has no foreign key configured. The separate
+                    // AC_DecisionLocation rows carry any further locations.
+                    b.Property<byte>("LocationCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<DateTime?>("ModificationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ModificationDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("ModifiedBy")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Subject")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.HasKey("DecisionCode");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("DecisionTypeCode");
+
+                    b.ToTable("AC_Decision", (string)null);
+                });
+
+            // Decision types carry their own DecisionTypeSerial of up to 10 characters.
+            // AcDecision.DecisionTypeSerial has the same width, so a value copied from the type
+            // always fits.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecisionType", b =>
+                {
+                    b.Property<int>("DecisionTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("DecisionTypeCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    b.Property<string>("DecisionTypeSerial")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.HasKey("DecisionTypeCode");
+
+                    b.ToTable("AC_DecisionType", (string)null);
+                });
+
+            // This entity assigns an employee to a track for one transaction type. TrackCode is
+            // optional, so an employee can be tied to a transaction type before any track is
+            // chosen.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcEmployeeTrack", b =>
+                {
+                    b.Property<int>("EmployeeTrackCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("EmployeeTrackCode"));
+
+                    // EmployeeCode links to the shared Employees table, which is excluded from
+                    // migrations. The row can only be saved for an employee that already exists
+                    // there.
+                    b.Property<int>("EmployeeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TrackCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("EmployeeTrackCode");
+
+                    b.HasIndex("EmployeeCode");
+
+                    b.HasIndex("TrackCode");
+
+                    b.HasIndex("TransactionTypeCode");
+
+                    b.ToTable("AC_EmployeeTrack", (string)null);
+                });
+
+            // Priority degrees set the time allowed and the reminder settings for transactions.
+            // The primary key keeps the name PK_TransactionWeight to match the existing
+            // constraint.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcPriorityDegree", b =>
+                {
+                    b.Property<int>("PriorityDegreeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("PriorityDegreeCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    // All reminder settings from here on are nullable ints. A priority degree can
+                    // exist with no reminder configuration at all.
+                    b.Property<int?>("CalculationOfReminderDuration")
+                        .HasColumnType("int");
+
+                    // DegreeColor allows up to 30 characters, unlike
+                    // AcTransactionStatus.StatusColor, which is limited to 7.
+                    b.Property<string>("DegreeColor")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    // Duration is read in the unit given by DurationType below. For example,
+                    // Duration 3 with DurationType 1 means three days, and with DurationType 2 it
+                    // means three hours.
+                    b.Property<int>("Duration")
+                        .HasColumnType("int");
+
+                    // The column comment lists the unit codes: 1 is Day, 2 is Hour and 3 is
+                    // Minute. Any other tinyint value is accepted by the column but has no listed
+                    // meaning.
+                    b.Property<byte>("DurationType")
+                        .HasColumnType("tinyint")
+                        .HasComment("1:Day\r\n2:Hour\r\n3:Minute");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("ReminderDurationRepeat")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ReminderTimeDuration")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ReminderTimeDurationType")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ReminderTypeRepeat")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TransactionReminderTime")
+                        .HasColumnType("int");
+
+                    b.HasKey("PriorityDegreeCode")
+                        .HasName("PK_TransactionWeight");
+
+                    b.ToTable("AC_PriorityDegree", (string)null);
+                });
+
+            // This entity is one row per authority a security group may export to. The key name
+            // PK_AC_SecurityGroupAuthority is kept to match the existing constraint, although the
+            // table is AC_SecurityGroupExportAuthority.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupExportAuthority", b =>
+                {
+                    b.Property<int>("SecurityGroupAuthorityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityGroupAuthorityCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    // SecurityGroupCode has no foreign key or index in this model, so group codes
+                    // are not checked by the database.
+                    b.Property<int>("SecurityGroupCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityGroupAuthorityCode")
+                        .HasName("PK_AC_SecurityGroupAuthority");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.ToTable("AC_SecurityGroupExportAuthority", (string)null);
+                });
+
+            // This maps security groups to user types. Only UserTypeCode is a foreign key, and
+            // SecurityGroupCode is unchecked.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupLevel", b =>
+                {
+                    b.Property<int>("SecurityGroupLevelCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityGroupLevelCode"));
+
+                    b.Property<int>("SecurityGroupCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("UserTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityGroupLevelCode")
+                        .HasName("PK_SecurityGroupLevel");
+
+                    b.HasIndex("UserTypeCode");
+
+                    b.ToTable("AC_SecurityGroupLevel", (string)null);
+                });
+
+            // This links a security group to a template and an email template type. None of its
+            // columns has a foreign key or index here, so all three codes are unchecked by the
+            // database.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupTemplate", b =>
+                {
+                    b.Property<int>("SecurityGroupTemplateCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityGroupTemplateCode"));
+
+                    b.Property<int>("EmailTemplateTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SecurityGroupCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionTemplateCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityGroupTemplateCode")
+                        .HasName("PK_SecurityGroupTemplate");
+
+                    b.ToTable("AC_SecurityGroupTemplate", (string)null);
+                });
+
+            // This lists the transaction types a security group may use. TransactionTypeCode is
+            // enforced by foreign key, and SecurityGroupCode is not.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupTransType", b =>
+                {
+                    b.Property<int>("SecurityGroupTransTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityGroupTransTypeCode"));
+
+                    b.Property<int>("SecurityGroupCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityGroupTransTypeCode")
+                        .HasName("PK_SecurityGroupTransType");
+
+                    b.HasIndex("TransactionTypeCode");
+
+                    b.ToTable("AC_SecurityGroupTransType", (string)null);
+                });
+
+            // This is the per-user counterpart of AcSecurityGroupExportAuthority. Both the
+            // authority and the user are required foreign keys. The key name
+            // PK_AC_SecurityUserAuthority is kept to match the existing constraint.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserExportAuthority", b =>
+                {
+                    b.Property<int>("SecurityUserAuthorityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserAuthorityCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityUserAuthorityCode")
+                        .HasName("PK_AC_SecurityUserAuthority");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("SecurityUserCode");
+
+                    b.ToTable("AC_SecurityUserExportAuthority", (string)null);
+                });
+
+            // This is the per-user counterpart of AcSecurityGroupLevel. Here both the user and the
+            // user type are enforced by foreign keys.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserLevel", b =>
+                {
+                    b.Property<int>("SecurityUserLevelCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserLevelCode"));
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("UserTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityUserLevelCode")
+                        .HasName("PK_SecurityUserLevel");
+
+                    b.HasIndex("SecurityUserCode");
+
+                    b.HasIndex("UserTypeCode");
+
+                    b.ToTable("AC_SecurityUserLevel", (string)null);
+                });
+
+            // This is the per-user counterpart of AcSecurityGroupTemplate. All three codes here
+            // are required foreign keys, and each one has an index.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserTemplate", b =>
+                {
+                    b.Property<int>("SecurityUserTemplateCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserTemplateCode"));
+
+                    b.Property<int>("EmailTemplateTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionTemplateCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityUserTemplateCode");
+
+                    b.HasIndex("EmailTemplateTypeCode");
+
+                    b.HasIndex("SecurityUserCode");
+
+                    b.HasIndex("TransactionTemplateCode");
+
+                    b.ToTable("AC_SecurityUserTemplate", (string)null);
+                });
+
+            // This lists the transaction types a single user may use, with both sides enforced. No
+            // unique index stops the same pair from being stored twice.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserTransType", b =>
+                {
+                    b.Property<int>("SecurityUserTransTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserTransTypeCode"));
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityUserTransTypeCode")
+                        .HasName("PK_SecurityUserTransType");
+
+                    b.HasIndex("SecurityUserCode");
+
+                    b.HasIndex("TransactionTypeCode");
+
+                    b.ToTable("AC_SecurityUserTransType", (string)null);
+                });
+
+            // A track is a workflow for one transaction type. Its ordered steps are the
+            // AC_TrackDetail rows.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrack", b =>
+                {
+                    b.Property<int>("TrackCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TrackCode"));
+
+                    // Track names are limited to 100 characters, unlike the 150 used by the other
+                    // lookup tables.
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)")
+                        .HasColumnName("Arabic_Name");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<int>("TransactionTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("TrackCode");
+
+                    b.HasIndex("TransactionTypeCode");
+
+                    b.ToTable("AC_Track", (string)null);
+                });
+
+            // Each row is one step of a track, and the step is handled by a user type. StepNumber
+            // has no unique index per track, so the step order and uniqueness rely on application
+            // code.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrackDetail", b =>
+                {
+                    b.Property<int>("TrackDetailCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TrackDetailCode"));
+
+                    b.Property<int>("StepNumber")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TrackCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("UserTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("TrackDetailCode");
+
+                    b.HasIndex("TrackCode");
+
+                    b.HasIndex("UserTypeCode");
+
+                    b.ToTable("AC_TrackDetail", (string)null);
+                });
+
+            // This entity is the main correspondence record. It requires an authority, a priority
+            // degree and a status, while the category and template are optional. Replies and
+            // history rows hang off it.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransaction", b =>
+                {
+                    b.Property<int>("TransactionCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("AuthorityContent")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("AuthoritySerial")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Body")
+                        .HasColumnType("nvarchar(max)");
+
+                    // The column comment gives the meaning of the values: 1 is Secret and 2 is
+                    // Other. This column covers the body, while ConfidentialityDegree below covers
+                    // the transaction as a whole. Both are nullable, so null means no degree has
+                    // been set.
+                    b.Property<byte?>("BodyConfidentialityDegree")
+                        .HasColumnType("tinyint")
+                        .HasComment("1:Secret\r\n2:Other");
+
+                    b.Property<byte?>("ConfidentialityDegree")
+                        .HasColumnType("tinyint")
+                        .HasComment("1:Secret\r\n2:Other");
+
+                    b.Property<int>("CreatedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("CreationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("CreationDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // EmpTransactionCode is an optional int with no foreign key or index in this
+                    // model.
+                    b.Property<int?>("EmpTransactionCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool>("IsExternal")
+                        .HasColumnType("bit");
+
+                    // LocationCode is required but is not a foreign key here, so the tinyint range
+                    // from 0 to 255 is the only check the database applies.
+                    b.Property<byte>("LocationCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<DateTime?>("ModificationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ModificationDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("ModifiedBy")
+                        .HasColumnType("int");
+
+                    b.Property<int>("PriorityDegreeCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Subject")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("TransactionCategoryCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("TransactionDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("TransactionDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // TransactionSerial and TransactionYear are both nullable. A transaction can
+                    // be saved before it is numbered. TransactionYear is a tinyint, so it holds 0
+                    // to 255, not a four-digit year.
+                    b.Property<int?>("TransactionSerial")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionStatusCode")
+                        .HasColumnType("int");
+
+                    // TransactionTemplateCode is optional and has no foreign key in this model, so
+                    // the template it names is not checked by the database.
+                    b.Property<int?>("TransactionTemplateCode")
+                        .HasColumnType("int");
+
+                    b.Property<byte?>("TransactionYear")
+                        .HasColumnType("tinyint");
+
+                    // The key name PK_Transaction is fixed to match the existing constraint.
+                    b.HasKey("TransactionCode")
+                        .HasName("PK_Transaction");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("PriorityDegreeCode");
+
+                    b.HasIndex("TransactionCategoryCode");
+
+                    b.HasIndex("TransactionStatusCode");
+
+                    b.ToTable("AC_Transaction", (string)null);
+                });
+
+            // This records an authority that a transaction is addressed to, with its action type
+            // and receipt state. TransactionCode and AuthorityCode have no foreign keys or indexes
+            // here. Only ActionTypeCode is enforced.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionAuthority", b =>
+                {
+                    b.Property<int>("TransactionAuthorityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionAuthorityCode"));
+
+                    b.Property<int?>("ActionTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("IsRecieved")
+                        .HasColumnType("bit");
+
+                    // NeedReply is stored per row and is required. It can therefore differ from
+                    // AcActionType.NeedReply for the same action type.
+                    b.Property<bool>("NeedReply")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("ReceivingDate")
+                        .HasColumnType("datetime");
+
+                    // Unlike AC_DecisionAuthority and AC_TransactionHistory, this Hijri receiving
+                    // date is nullable, so an unreceived row needs no placeholder here.
+                    b.Property<string>("ReceivingDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("RecievedBy")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("TransactionAuthorityCode");
+
+                    b.HasIndex("ActionTypeCode");
+
+                    b.ToTable("AC_TransactionAuthority", (string)null);
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionCategory", b =>
+                {
+                    b.Property<int>("TransactionCategoryCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionCategoryCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.HasKey("TransactionCategoryCode");
+
+                    b.ToTable("AC_TransactionCategory", (string)null);
+                });
+
+            // History rows record each change to a transaction: the status after the change, who
+            // made it, and when. The link to a reply is optional, for changes made through a
+            // reply.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionHistory", b =>
+                {
+                    b.Property<int>("TransactionHistoryCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionHistoryCode"));
+
+                    b.Property<int?>("AuthorityExportCode")
+                        .HasColumnType("int");
+
+                    // AuthorityReleaseCode is required and AuthorityExportCode is optional.
+                    // Neither has a foreign key in this model.
+                    b.Property<int>("AuthorityReleaseCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("ChangeDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ChangeDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int>("ChangedBy")
+                        .HasColumnType("int");
+
+                    // Comment is required with a limit of 500 characters. A history row without
+                    // comment text cannot be saved.
+                    b.Property<string>("Comment")
+                        .IsRequired()
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<bool?>("IsRecieved")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("ReceivingDate")
+                        .HasColumnType("datetime");
+
+                    // This is required even though ReceivingDate is nullable. Inserts must supply
+                    // it whether or not the item has been received.
+                    b.Property<string>("ReceivingDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("RecievedBy")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TransactionReplyCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionStatusCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("TransactionHistoryCode");
+
+                    b.HasIndex("TransactionCode");
+
+                    b.HasIndex("TransactionReplyCode");
+
+                    b.HasIndex("TransactionStatusCode");
+
+                    b.ToTable("AC_TransactionHistory", (string)null);
+                });
+
+            // A reply belongs to one transaction and has its own status, taken from the same
+            // AcTransactionStatus table as transactions. It holds three authority links: the
+            // replying authority, the export authority and an optional recommended authority.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionReply", b =>
+                {
+                    b.Property<int>("TransactionReplyCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionReplyCode"));
+
+                    b.Property<int?>("ActionTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("AuthorityContent")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<byte?>("BodyConfidentialityDegree")
+                        .HasColumnType("tinyint")
+                        .HasComment("1:Secret\r\n2:Other");
+
+                    b.Property<byte?>("ConfidentialityDegree")
+                        .HasColumnType("tinyint")
+                        .HasComment("1:Secret\r\n2:Other");
+
+                    b.Property<int>("CreatedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("CreationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("CreationDateHijri")
+                        .IsRequired()
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // ExportAuthorityCode is required, and it is separate from AuthorityCode, so
+                    // both must point at existing authorities.
+                    b.Property<int>("ExportAuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("ModificationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ModificationDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("ModifiedBy")
+                        .HasColumnType("int");
+
+                    // PriorityDegreeCode is nullable and has no foreign key for replies, unlike
+                    // the required, enforced one on AcTransaction.
+                    b.Property<int?>("PriorityDegreeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("RecommendedAuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("ReplyBody")
+                        .HasColumnType("nvarchar(max)");
+
+                    // Reply status and transaction status share one status table. Deleting a
+                    // status in use by either one is blocked by the required foreign keys.
+                    b.Property<int>("ReplyStatusCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TransactionCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TransactionTemplateCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("TransactionReplyCode")
+                        .HasName("PK_TransactionReply");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("ExportAuthorityCode");
+
+                    b.HasIndex("RecommendedAuthorityCode");
+
+                    b.HasIndex("ReplyStatusCode");
+
+                    b.HasIndex("TransactionCode");
+
+                    b.ToTable("AC_TransactionReply", (string)null);
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionStatus", b =>
+                {
+                    // Unlike the other lookup tables, this key has no ValueGeneratedOnAdd or
+                    // identity. Status codes must be supplied by the caller, so code elsewhere can
+                    // rely on fixed numeric values for each status.
+                    b.Property<int>("TransactionStatusCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    // This property is a nullable bool in the entity but is marked IsRequired, so
+                    // the column is created NOT NULL. Together with ValueGeneratedOnAdd and the
+                    // SQL default of 1, this means that when the property is left null on insert,
+                    // EF omits the column and the database stores 1. An explicit false is sent as
+                    // written.
+                    b.Property<bool?>("IsVisible")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    // StatusColor allows at most 7 characters, which is enough for a '#' followed
+                    // by six hex digits. It is required.
+                    b.Property<string>("StatusColor")
+                        .IsRequired()
+                        .HasMaxLength(7)
+                        .HasColumnType("nvarchar(7)");
+
+                    b.HasKey("TransactionStatusCode");
+
+                    b.ToTable("AC_TransactionStatus", (string)null);
+                });
+
+            // Templates store the body in nvarchar(max), and each template belongs to one email
+            // template type. The key name PK_AC_TransactionTemplet is kept to match the existing
+            // constraint.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionTemplate", b =>
+                {
+                    b.Property<int>("TransactionTemplateCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionTemplateCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    b.Property<string>("Body")
+                        .IsRequired()
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int>("EmailTemplateTypeCode")
+                        .HasColumnType("int");
+
+                    // IsDefault is a plain bit with no unique filtered index, so the database does
+                    // not stop more than one template from being marked default.
+                    b.Property<bool>("IsDefault")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.HasKey("TransactionTemplateCode")
+                        .HasName("PK_AC_TransactionTemplet");
+
+                    b.HasIndex("EmailTemplateTypeCode");
+
+                    b.ToTable("AC_TransactionTemplate", (string)null);
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionType", b =>
+                {
+                    b.Property<int>("TransactionTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("TransactionTypeCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    // This marks transaction types that require a track. Nothing in the schema
+                    // ties it to the existence of AC_Track rows for the type.
+                    b.Property<bool>("IsTrackRequired")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.HasKey("TransactionTypeCode")
+                        .HasName("PK_TransactionType");
+
+                    b.ToTable("AC_TransactionType", (string)null);
+                });
+
+            // EmailTemplateType is mapped without ExcludeFromMigrations, so this model's
+            // migrations own the table even though its name has no AC_ prefix.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.EmailTemplateType", b =>
+                {
+                    b.Property<int>("EmailTemplateTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("EmailTemplateTypeCode"));
+
+                    // AppModuleCode is required but is not configured as a foreign key to
+                    // AppModule in this model.
+                    b.Property<int>("AppModuleCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    // This follows the same pattern as AcTransactionStatus.IsVisible: the CLR type
+                    // is nullable, the column is NOT NULL, and it has a database default of 1. A
+                    // new row left at null ends up true, not null.
+                    b.Property<bool?>("HaveUserAccount")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<bool>("IsEditable")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("RequestTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("EmailTemplateTypeCode");
+
+                    b.ToTable("EmailTemplateType", (string)null);
+                });
+
+            // This entity holds one user's assignment to an authority, with a date window and a
+            // soft-delete flag. StartDate and EndDate are date-only columns, unlike the datetime
+            // audit columns.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserAuthority", b =>
+                {
+                    b.Property<int>("SecurityUserAuthorityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserAuthorityCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("CreatedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("CreationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<int?>("DeletedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("DeletedDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("EndDate")
+                        .HasColumnType("date");
+
+                    // This is NOT NULL with a database default of 1. An assignment that is
+                    // inserted without setting IsDefault therefore becomes the default one, and
+                    // callers that add a secondary assignment must set false explicitly.
+                    b.Property<bool?>("IsDefault")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((1))");
+
+                    // IsDeleted marks soft deletion. DeletedBy and DeletedDate are nullable and
+                    // are only expected to be filled when this is true, although the schema does
+                    // not tie them together.
+                    b.Property<bool>("IsDeleted")
+                        .HasColumnType("bit");
+
+                    b.Property<bool>("NotificationSent")
+                        .HasColumnType("bit");
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("StartDate")
+                        .HasColumnType("date");
+
+                    b.HasKey("SecurityUserAuthorityCode");
+
+                    b.HasIndex("AuthorityCode");
+
+                    b.HasIndex("SecurityUserCode");
+
+                    b.ToTable("SecurityUserAuthority", (string)null);
+                });
+
+            // This entity holds snapshots of SecurityUserAuthority rows. The row it copies must
+            // still exist, because the required foreign key blocks deleting an assignment that has
+            // history.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserAuthorityHistory", b =>
+                {
+                    b.Property<int>("SecurityUserAuthorityHistoryCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserAuthorityHistoryCode"));
+
+                    b.Property<int>("AuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("CreatedBy")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("CreationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("EndDate")
+                        .HasColumnType("date");
+
+                    // The history row repeats the default-of-1 rule of
+                    // SecurityUserAuthority.IsDefault. A copy that leaves the value null records
+                    // true, not the source row's value.
+                    b.Property<bool?>("IsDefault")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<int>("SecurityUserAuthorityCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("StartDate")
+                        .HasColumnType("date");
+
+                    b.HasKey("SecurityUserAuthorityHistoryCode");
+
+                    b.HasIndex("SecurityUserAuthorityCode");
+
+                    b.ToTable("SecurityUserAuthorityHistory", (string)null);
+                });
+
+            // This lists the locations a user may work in. Both the location and the user are
+            // required foreign keys into shared tables that migrations do not manage.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserLocation", b =>
+                {
+                    b.Property<int>("SecurityUserLocationCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserLocationCode"));
+
+                    b.Property<byte>("LocationCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<int>("SecurityUserCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityUserLocationCode");
+
+                    b.HasIndex("LocationCode");
+
+                    b.HasIndex("SecurityUserCode");
+
+                    b.ToTable("SecurityUserLocation", (string)null);
+                });
+
+            // UserType is mapped for migrations with a table name that has no AC_ prefix.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.UserType", b =>
+                {
+                    // UserTypeCode is assigned by the caller, not by an identity, so the numbers
+                    // are stable across databases. Track details and security levels can refer to
+                    // them by known value.
+                    b.Property<int>("UserTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)")
+                        .HasColumnName("Arabic_Name");
+
+                    // HaveEmployee is a nullable bit with no default. Null is distinct from false
+                    // here.
+                    b.Property<bool?>("HaveEmployee")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("IsVisible")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("OrganizationCategoryCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("UserTypeCode");
+
+                    b.ToTable("UserType", (string)null);
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.AppModule", b =>
+                {
+                    b.Property<int>("AppModuleCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("AppModuleCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<bool>("IsLicensed")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("LicenseNumber")
+                        .HasMaxLength(1000)
+                        .HasColumnType("nvarchar(1000)");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.HasKey("AppModuleCode");
+
+                    b.ToTable("AppModule", null, t =>
+                        {
+                            // ExcludeFromMigrations keeps the shared AppModule table in the model
+                            // for queries and foreign keys. Migrations never create, alter or drop
+                            // it, so the table must already exist in the target database before
+                            // any migration that references it runs.
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // ConfigKey is the string primary key. With no max length it maps to nvarchar(450),
+            // which keeps it within SQL Server's index key size.
+            modelBuilder.Entity("SharedKernel.Global.Entities.ConfigParameter", b =>
+                {
+                    b.Property<string>("ConfigKey")
+                        .HasColumnType("nvarchar(450)");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int>("ConfigCategoryCode")
+                        .HasColumnType("int");
+
+                    b.Property<byte>("ConfigType")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("ConfigValue")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<bool>("IsVisible")
+                        .HasColumnType("bit");
+
+                    // ModificationDate here is datetime2, unlike the datetime used throughout the
+                    // AC_ tables.
+                    b.Property<DateTime?>("ModificationDate")
+                        .HasColumnType("datetime2");
+
+                    b.Property<int?>("ModifiedBy")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int>("OrderNo")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("RequestTypeId")
+                        .HasColumnType("int");
+
+                    b.HasKey("ConfigKey");
+
+                    b.ToTable("ConfigParameter", null, t =>
+                        {
+                            // ConfigParameter is read from the shared schema and is never altered
+                            // by these migrations.
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // Departments, Divisions and Sections form a chain (Division to Department to
+            // Section). Every link in it is optional, so an orphan at any level is allowed.
+            modelBuilder.Entity("SharedKernel.Global.Entities.Department", b =>
+                {
+                    b.Property<string>("DepartmentCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<bool?>("Closed")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("DivisionCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<int?>("ManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<string>("TempSort")
+                        .HasMaxLength(2)
+                        .HasColumnType("nvarchar(2)");
+
+                    b.HasKey("DepartmentCode");
+
+                    b.HasIndex("DivisionCode");
+
+                    // This table is excluded from migrations. The DivisionCode index declared
+                    // above is part of the model only and is not created by these migrations.
+                    b.ToTable("Departments", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Division", b =>
+                {
+                    b.Property<string>("DivisionCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(60)
+                        .HasColumnType("nvarchar(60)");
+
+                    b.Property<int?>("ChiefAccountantCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Closed")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("DirectorOfHumanResourcesCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("FinancialControlerCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("GeneralManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("GovernmentRelationsOfficer")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("HRManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("MandatoryLocation")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(60)
+                        .HasColumnType("nvarchar(60)");
+
+                    b.Property<int?>("PersonalManagerCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("DivisionCode");
+
+                    b.ToTable("Divisions", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // The shared employee table is mapped here only so that AC_EmployeeTrack and
+            // EmployeesExtend can refer to it. EmployeeCode is not an identity, so codes come from
+            // the HR side.
+            modelBuilder.Entity("SharedKernel.Global.Entities.Employee", b =>
+                {
+                    b.Property<int>("EmployeeCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("AccountCode")
+                        .ValueGeneratedOnAdd()
+                        .HasMaxLength(15)
+                        .HasColumnType("nvarchar(15)")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("AccountHours")
+                        .HasMaxLength(15)
+                        .HasColumnType("nvarchar(15)");
+
+                    b.Property<byte?>("Active")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<string>("ArabicFullAddress")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<string>("Area")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<double?>("AutoGrossUpTo")
+                        .HasColumnType("float");
+
+                    b.Property<string>("BankAccountNumber")
+                        .HasMaxLength(40)
+                        .HasColumnType("nvarchar(40)");
+
+                    b.Property<byte?>("BankCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("BasicSalary")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("BirthCityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<DateTime?>("BirthDate")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("datetime")
+                        .HasDefaultValueSql("(((1)/(1))/(1970))");
+
+                    b.Property<string>("BirthDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("BirthDestination")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<string>("BirthDestinationArabic")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<string>("Blood")
+                        .HasMaxLength(2)
+                        .HasColumnType("nvarchar(2)");
+
+                    b.Property<DateTime?>("ChainDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<byte?>("Children_Number")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("CityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("Cola")
+                        .HasColumnType("float");
+
+                    b.Property<bool?>("ColleagueBox")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<byte?>("ContractCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<DateTime?>("ContractDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ContractDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime?>("ContractExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ContractExpireDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("CostCenter")
+                        .ValueGeneratedOnAdd()
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("CurrPercent")
+                        .HasColumnType("float");
+
+                    b.Property<byte?>("CurrencyCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("DayRate")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("DepartmentCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("DivisionCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("EMail")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<int?>("EmployeeGradeCode")
+                        .HasColumnType("int");
+
+                    b.Property<byte?>("EmployeeType")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("EngArea")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("EngFullAddress")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.Property<string>("EngPolice_Station")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<double?>("ExSalary")
+                        .HasColumnType("float");
+
+                    b.Property<DateTime?>("ExperienceDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ExperienceDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<double?>("FixedServeCharge")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<byte?>("GeneralTypeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<byte?>("GrossUpCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<byte?>("GuestCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("HRStatusCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Hidden")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("Hirable")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<DateTime?>("HiringDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("HiringDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<byte?>("IDTypeCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("IDpolice_station")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<int?>("IdCityCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("IdExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("IdIssueDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("IdIssueFrom")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<string>("IdIssueFromArabic")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<string>("IdNumber")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<byte?>("InsuranceCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("InsuranceNumber")
+                        .HasColumnType("float");
+
+                    b.Property<string>("InsureDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    // This is the only default in the shared tables set with
+                    // HasDefaultValue(false), not with SQL. A CLR false is never sent on insert,
+                    // so the database default applies in that case.
+                    b.Property<bool>("IsInternalTrainer")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValue(false);
+
+                    b.Property<bool?>("KeepHimActiveForOneMonth")
+                        .HasColumnType("bit");
+
+                    b.Property<double?>("LastMyoffsetBoll")
+                        .HasColumnType("float");
+
+                    b.Property<DateTime?>("LastWage")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("LastWageHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<byte?>("LevelCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("Liveinsurance")
+                        .HasColumnType("float");
+
+                    b.Property<byte?>("LocationCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<double?>("LokerNumber")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<byte?>("MaritalCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<string>("MedicalId")
+                        .HasMaxLength(15)
+                        .HasColumnType("nvarchar(15)");
+
+                    b.Property<double?>("Minimum12")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("Mobile")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("MotherName")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<byte?>("NationalityCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<bool?>("New")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<DateTime?>("NextWageReviewDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<bool?>("NoGrossForTaxes")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NoGrossForinsurance")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NoTaxAbsolution")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NoTaxes")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NotApplicableToHolidayAllowance")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NotApplicableToTransportationAllowance")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("OldFullAddress")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<double?>("OldSalary")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("Org4Code")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Org5Code")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Org6Code")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Org7Code")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Org8Code")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Org9Code")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int?>("OrganizationStructureCode")
+                        .HasColumnType("int");
+
+                    b.Property<double?>("Otherallowance")
+                        .HasColumnType("float");
+
+                    b.Property<bool?>("OutofattendanceMachine")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("PayStatusCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("PensionCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Police_Station")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("PositionCode")
+                        .HasMaxLength(3)
+                        .HasColumnType("nvarchar(3)");
+
+                    b.Property<DateTime?>("PostingRecordDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("ProbationDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ProbationDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<int?>("ProjectCode")
+                        .HasColumnType("int");
+
+                    b.Property<byte?>("ReligionCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((1))");
+
+                    b.Property<byte?>("ResignationCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("ResignationComment")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<DateTime?>("ResignationDate")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("datetime")
+                        .HasDefaultValueSql("(((12)/(12))/(2112))");
+
+                    b.Property<string>("ResignationDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime?>("ResignationPostingDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ResignationPostingDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<byte?>("RestaurantCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<bool?>("RetestMedical")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("RoomNumber")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("SectionCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<byte?>("Security")
+                        .HasColumnType("tinyint");
+
+                    b.Property<double?>("ServiceFixedFactor")
+                        .HasColumnType("float");
+
+                    b.Property<bool?>("Sex")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("SickOld")
+                        .HasColumnType("float");
+
+                    b.Property<string>("SpecialID")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<bool?>("StopPayment")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("StopPaymentThisMonthOnly")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("StopSalary")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("StopSalaryReason")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<bool?>("StopServiceCharge")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("TaskForce")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("TaxTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("TaxsForNotResident")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("Telephone")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<double?>("TempValue")
+                        .HasColumnType("float");
+
+                    b.Property<int?>("TimeRuleCode")
+                        .HasColumnType("int");
+
+                    b.Property<double?>("TotalSalary")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("Transfer")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<byte?>("VacationCalcCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("WorkHoures")
+                        .HasColumnType("float");
+
+                    b.HasKey("EmployeeCode");
+
+                    b.HasIndex("LocationCode");
+
+                    b.HasIndex("SectionCode");
+
+                    // Indexes on excluded tables, such as LocationCode and SectionCode here,
+                    // describe the model and are not created by these migrations.
+                    b.ToTable("Employees", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // EmployeeExtendCode is both the key and the foreign key to Employees (see
+            // FK_EmployeesExtend_Employees), so it equals the owning EmployeeCode.
+            modelBuilder.Entity("SharedKernel.Global.Entities.EmployeesExtend", b =>
+                {
+                    b.Property<int>("EmployeeExtendCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("AcceptResignationDate")
+                        .HasColumnType("int");
+
+                    b.Property<double?>("AccruedAirTicketsPerMonth")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("AccruedBonus")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("AirTicketCount")
+                        .HasColumnType("float");
+
+                    b.Property<bool?>("AllowManualWorkingAndExtraHours")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("Arabic_Name1")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Arabic_Name2")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Arabic_Name3")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Arabic_Name4")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("BankAcc2")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("BankAccountTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("CardNumber")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("ChainDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("Comment")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<int?>("CompanyPercent")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("CompanyPercent2")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("CostAllocationByDays")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("DefaultShiftCode")
+                        .HasMaxLength(2)
+                        .HasColumnType("nvarchar(2)");
+
+                    b.Property<string>("EMail2")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.Property<DateTime?>("EmployeeAddDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("EntryDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("EntryDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("EntryNumber")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("EntryPort")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<DateTime?>("ExpireBankCard")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("ExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ExpireDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("ExtensionNumber")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<bool?>("FireTeam")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("HafthaExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("HafthaExpireDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime?>("HafthaIssueDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("HafthaIssueDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<double?>("HafthaNumber")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("HafthaSource")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("HandicappedDescription")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("HandicappedNumber")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("HealthInsuranceTypeCode")
+                        .HasMaxLength(3)
+                        .HasColumnType("nvarchar(3)");
+
+                    b.Property<bool?>("HoldAsCash")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("HousingAmount")
+                        .HasColumnType("float");
+
+                    b.Property<string>("HousingBuilding")
+                        .HasMaxLength(250)
+                        .HasColumnType("nvarchar(250)");
+
+                    b.Property<DateTime?>("HousingDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("HousingDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("HousingRoom")
+                        .HasMaxLength(6)
+                        .HasColumnType("nvarchar(6)");
+
+                    b.Property<string>("IdExpireDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("IdIssueDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime?>("IssueDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("IssueDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("IssuePlace")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("LaborOfficeCard")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<DateTime?>("LastIncreaseDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<double?>("LastIncreaseOldBasicSalary")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("LastIncreaseOldTotalSalary")
+                        .HasColumnType("float");
+
+                    b.Property<string>("LastOldPosition")
+                        .HasMaxLength(3)
+                        .HasColumnType("nvarchar(3)");
+
+                    b.Property<DateTime?>("LastStartDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("LastStartDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("LearnerID")
+                        .HasMaxLength(6)
+                        .HasColumnType("nvarchar(6)");
+
+                    b.Property<int?>("LifeInsurance1")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("LifeInsurance2")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ManagerCode2")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name1")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Name2")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Name3")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("Name4")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("NextWageReviewDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<bool?>("NotApplicableToMinimumIncome")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NotApplicableToTerminalAward")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("NotSubjectToChangeTheLackOfTimeToabsence")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("NumberInTimeMachine")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("OleExtraCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("OutOfAttendanceSystem")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("OutOfHeadCount")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("OutofBusSystem")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("POBox")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<DateTime?>("PassportExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("PassportExpireDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime?>("PassportIssueDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("PassportIssueDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("PassportNumber")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("PassportPlace")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<int?>("PassportPlaceCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("PassportSource")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("PassportSourceArabic")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<string>("PostalCode")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<double?>("PreviousFlexibleMinutes")
+                        .HasColumnType("float");
+
+                    b.Property<bool?>("ProbationAlarm1")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("ProbationAlarm2")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("ProbationAlarm3")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<DateTime?>("ReCheckDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<int?>("ResidenceCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("ResidenceExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ResidenceExpireDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<DateTime?>("ResidenceIssueDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("ResidenceIssueDateHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<string>("ResidenceJob")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("ResidenceNumber")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("ResidenceSource")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<int?>("ResponsibleCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("ResponsibleName")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<int?>("SalaryPayWayCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("SalaryWords")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("SalaryWordsArabic")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("SalaryWordsArabicBasicOnly")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("SalaryWordsBasicOnly")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("SpecialBankData")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.Property<double?>("SpecialLateMinutes")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("SpecifiedTransportationAmount")
+                        .HasColumnType("float");
+
+                    b.Property<int?>("SponsorCode")
+                        .HasColumnType("int");
+
+                    b.Property<double?>("StandardNet")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("StandardNetWithAllowances")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("StandardTaxes")
+                        .HasColumnType("float");
+
+                    b.Property<DateTime?>("StartDateOfIndemnity")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("StartDateOfIndemnityHijri")
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
+
+                    b.Property<bool?>("TempBit")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("TimeMachinesGroupCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TimeRecordTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TimeScheduleTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("TimeStartDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<short?>("TrainingCategoryCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("smallint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("UserID")
+                        .HasMaxLength(6)
+                        .HasColumnType("nvarchar(6)");
+
+                    b.Property<string>("VisaNumber")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.HasKey("EmployeeExtendCode");
+
+                    b.ToTable("EmployeesExtend", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // HRStatusCode is an identity in the model, but the table is excluded from migrations,
+            // so the identity setting only matters to EF's insert behaviour.
+            modelBuilder.Entity("SharedKernel.Global.Entities.HRStatus", b =>
+                {
+                    b.Property<int>("HRStatusCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("HRStatusCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<byte?>("HRActive")
+                        .HasColumnType("tinyint");
+
+                    b.Property<bool>("IsTerminated")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<bool?>("OutOfAttendanceMachine")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("OutOfAttendanceSystem")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("OutOfCount")
+                        .HasColumnType("bit");
+
+                    b.Property<int?>("PayStatusCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("StatusProcedureCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("TerminatedProcedure")
+                        .HasColumnType("bit");
+
+                    b.HasKey("HRStatusCode");
+
+                    b.ToTable("HRStatus", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // LevelCode is a tinyint key with no identity, so level codes are supplied by the
+            // caller and range from 0 to 255.
+            modelBuilder.Entity("SharedKernel.Global.Entities.Level", b =>
+                {
+                    b.Property<byte>("LevelCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("Acc")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<int?>("CentralCode")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Closed")
+                        .HasColumnType("bit");
+
+                    b.Property<byte?>("FollowGm")
+                        .HasColumnType("tinyint");
+
+                    b.Property<bool?>("HideinAttendant")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("JvClass")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<bool?>("LevelNotApplicableToTransportationAllowance")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("MDT")
+                        .HasColumnType("datetime2");
+
+                    b.Property<bool?>("Manager")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<byte?>("NoSick")
+                        .HasColumnType("tinyint");
+
+                    b.Property<bool?>("NotApplicableToCalculateExtraHours")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("NotApplicableToHolidayAllowanceInLevel")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("OutOfJvHours")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("OutofattendanceMachine")
+                        .HasColumnType("bit");
+
+                    b.HasKey("LevelCode");
+
+                    b.ToTable("Levels", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // LocationCode is a tinyint key with no identity. Every tinyint LocationCode column in
+            // the AC_ tables therefore shares the 0 to 255 range.
+            modelBuilder.Entity("SharedKernel.Global.Entities.Location", b =>
+                {
+                    b.Property<byte>("LocationCode")
+                        .HasColumnType("tinyint");
+
+                    b.Property<string>("ArabicCompanyAddress")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("ArabicCompanyArea")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)")
+                        .HasColumnName("Arabic_Name");
+
+                    b.Property<string>("Area")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("AsBe")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("BuildingNumber")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("City")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<bool?>("Closed")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("CompanyArabicName")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("CompanyName")
+                        .HasMaxLength(60)
+                        .HasColumnType("nvarchar(60)");
+
+                    b.Property<string>("Confess")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("GMArabicName")
+                        .HasMaxLength(60)
+                        .HasColumnType("nvarchar(60)")
+                        .HasColumnName("GMArabicName");
+
+                    b.Property<string>("GMEnglishName")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)")
+                        .HasColumnName("GMEnglishName");
+
+                    b.Property<string>("HrManager")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Insurnumber")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<bool?>("IsMain")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("LocationLogo")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<string>("LowStatus")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<byte?>("MainLink")
+                        .HasColumnType("tinyint");
+
+                    b.Property<int?>("ManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("MyDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.Property<string>("Office")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Section")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("StreetName")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Telephone")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<string>("Village")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.HasKey("LocationCode");
+
+                    b.ToTable("Location", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // PositionCode here allows 30 characters, while Employee.PositionCode allows only 3.
+            // No foreign key joins them in this model.
+            modelBuilder.Entity("SharedKernel.Global.Entities.Position", b =>
+                {
+                    b.Property<string>("PositionCode")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<short?>("Actual")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("smallint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("ActualForeigner")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("ActualLocal")
+                        .HasColumnType("float");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<double?>("AutomaticRaiseAmount")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("AutomaticRaiseTotalLessThan")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("AverageSalary")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("float")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<short?>("Budget")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("smallint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("BudgetForeigner")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("BudgetLocal")
+                        .HasColumnType("float");
+
+                    b.Property<bool?>("CertificateOfMeasuringtheLevelOfSkillRequired")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("Closed")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("DrivingLicenceRequired")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("EnglishLanguageGradeCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("Extra")
+                        .HasColumnType("int");
+
+                    b.Property<short?>("GradeCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("smallint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<byte?>("GuestCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("HealthCertificate")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("HiddenInChart")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("HideEmployees")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("InFirstSlide")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("IsDifferent")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("IsFirstPosition")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("JobCategoryCode")
+                        .HasColumnType("int");
+
+                    b.Property<byte?>("LevelCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("tinyint")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("MarineCertificateRequired")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("MaximumSalary")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("MinimumSalary")
+                        .HasColumnType("float");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<string>("PerformanceFormType")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)");
+
+                    b.Property<bool?>("RescueCertificateRequired")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("Shape")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ShowEmployeeMax")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("SubPosition")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("UpperPosition")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<string>("WDName")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.HasKey("PositionCode");
+
+                    b.ToTable("Positions", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Section", b =>
+                {
+                    b.Property<string>("SectionCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<int?>("Actual")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("ActualForeigner")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("ActualLocal")
+                        .HasColumnType("float");
+
+                    b.Property<int?>("ActualManager")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int?>("ActualNormal")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("AllowedCreditHours")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("Arabic_Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("Budget")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<double?>("BudgetForeigner")
+                        .HasColumnType("float");
+
+                    b.Property<double?>("BudgetLocal")
+                        .HasColumnType("float");
+
+                    b.Property<int?>("BudgetManager")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("BudgetNormal")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("Cagual_Actual")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<bool?>("Closed")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bit")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<string>("CostCenter")
+                        .HasMaxLength(30)
+                        .HasColumnType("nvarchar(30)");
+
+                    b.Property<string>("DepartmentCode")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<int?>("FPCode")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("LastTimeCheckDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<int?>("ManagerCode")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("ManagerCode2")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("MandatoryLocation")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("OccupancyTypeCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("TempSort")
+                        .HasMaxLength(2)
+                        .HasColumnType("nvarchar(2)");
+
+                    b.Property<string>("WDName")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.HasKey("SectionCode");
+
+                    b.HasIndex("DepartmentCode");
+
+                    b.ToTable("Sections", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // SecurityUser is the shared user table. Audit columns such as CreatedBy and
+            // ModifiedBy, and receipt columns, point at SecurityUserCode.
+            modelBuilder.Entity("SharedKernel.Global.Entities.SecurityUser", b =>
+                {
+                    b.Property<int>("SecurityUserCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SecurityUserCode"));
+
+                    b.Property<string>("Arabic_Name")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int?>("DefaultMenuCode")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Email")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int?>("EmployeeCode")
+                        .HasColumnType("int");
+
+                    // These bits have no database default, so EF always writes the CLR value on
+                    // insert.
+                    b.Property<bool>("IsActive")
+                        .HasColumnType("bit");
+
+                    b.Property<bool>("IsAdmin")
+                        .HasColumnType("bit");
+
+                    b.Property<bool>("IsEditable")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Lang")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int?>("MaxStorageSize")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Password")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<bool>("RecieveEmailNotifications")
+                        .HasColumnType("bit");
+
+                    b.Property<bool>("RecruitResponsibleInterview")
+                        .HasColumnType("bit");
+
+                    b.Property<int>("SecurityGroupCode")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SecurityLevel")
+                        .HasColumnType("int");
+
+                    b.Property<string>("SignaturePhoto")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Skin")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("UserImage")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("UserName")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<int?>("UserTypeCode")
+                        .HasColumnType("int");
+
+                    b.HasKey("SecurityUserCode");
+
+                    b.ToTable("SecurityUser", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // SystemMenu is a self-referencing tree through ParentID, but no foreign key enforces
+            // it in this model.
+            modelBuilder.Entity("SharedKernel.Global.Entities.SystemMenu", b =>
+                {
+                    b.Property<int>("SystemMenuCode")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("SystemMenuCode"));
+
+                    b.Property<string>("ActionName")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Arabic_Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<string>("ControllerName")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("HTTPMethod")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("ImageURL")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<bool>("IsVisible")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(150)
+                        .HasColumnType("nvarchar(150)");
+
+                    b.Property<int?>("ParentID")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("Sequence")
+                        .HasColumnType("int");
+
+                    b.Property<bool>("ShowInPrivilegePage")
+                        .HasColumnType("bit");
+
+                    b.HasKey("SystemMenuCode");
+
+                    b.ToTable("SystemMenu", null, t =>
+                        {
+                            t.ExcludeFromMigrations();
+                        });
+                });
+
+            // Foreign keys are declared after all entities so that every principal type already
+            // exists in the model.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.AC_DecisionAuthority", b =>
+                {
+                    // The required link with no explicit OnDelete uses the default behaviour. An
+                    // authority that is still referenced by decision recipients cannot be deleted.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AC_Authority")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_DecisionAuthority_AC_Authority");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecision", "AC_Decision")
+                        .WithMany()
+                        .HasForeignKey("DecisionCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_DecisionAuthority_AC_Decision");
+
+                    // This link is optional, so the receiving user may be null.
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "RecievedUser")
+                        .WithMany()
+                        .HasForeignKey("RecievedBy")
+                        .HasConstraintName("FK_AC_DecisionAuthority_SecurityUser");
+
+                    b.Navigation("AC_Authority");
+
+                    b.Navigation("AC_Decision");
+
+                    b.Navigation("RecievedUser");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.Ac_DecisionFile", b =>
+                {
+                    // WithMany("DecisionFiles") makes these files reachable from
+                    // AcDecision.DecisionFiles. A decision with attached files cannot be deleted
+                    // until the files are removed.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecision", "DecisionCodeNavigation")
+                        .WithMany("DecisionFiles")
+                        .HasForeignKey("DecisionCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_DecisionFile_AC_Decision");
+
+                    b.Navigation("DecisionCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.Ac_DecisionLocation", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecision", "DecisionCodeNavigation")
+                        .WithMany("DecisionLocations")
+                        .HasForeignKey("DecisionCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_DecisionLocation_AC_Decision");
+
+                    b.Navigation("DecisionCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.Location", "LocationCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("LocationCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Authority_Location");
+
+                    b.Navigation("LocationCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcAuthorityDelegation", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_AuthorityDelegation_AC_Authority");
+
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "CreatedByNavigation")
+                        .WithMany()
+                        .HasForeignKey("CreatedBy")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_AuthorityDelegation_CreatorUser");
+
+                    // Two relationships to AC_Authority need distinct navigations and constraint
+                    // names. Otherwise EF could not tell the delegate from the delegator.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "DelegatorAuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("DelegatorAuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_AuthorityDelegation_AC_AuthorityDelegated");
+
+                    // The modifier is optional, while the creator above is required. This matches
+                    // the nullable ModifiedBy and the non-null CreatedBy columns.
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "ModifiedByNavigation")
+                        .WithMany()
+                        .HasForeignKey("ModifiedBy")
+                        .HasConstraintName("FK_AC_AuthorityDelegation_ModifierUser");
+
+                    b.Navigation("AuthorityCodeNavigation");
+
+                    b.Navigation("CreatedByNavigation");
+
+                    b.Navigation("DelegatorAuthorityCodeNavigation");
+
+                    b.Navigation("ModifiedByNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecision", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Decision_AC_Authority");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecisionType", "DecisionTypeCodeNavigation")
+                        .WithMany("AcDecisions")
+                        .HasForeignKey("DecisionTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Decision_AC_DecisionType");
+
+                    b.Navigation("AuthorityCodeNavigation");
+
+                    b.Navigation("DecisionTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcEmployeeTrack", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.Employee", "EmployeeCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("EmployeeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_EmployeeTrack_Employees");
+
+                    // TrackCode is optional, so an employee-track row can exist without a track.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrack", "TrackCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("TrackCode")
+                        .HasConstraintName("FK_AC_EmployeeTrack_AC_Track");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionType", "TransactionTypeCodeNavigation")
+                        .WithMany("AcEmployeeTracks")
+                        .HasForeignKey("TransactionTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_EmployeeTrack_AC_TransactionType");
+
+                    b.Navigation("EmployeeCodeNavigation");
+
+                    b.Navigation("TrackCodeNavigation");
+
+                    b.Navigation("TransactionTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupExportAuthority", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityGroupAuthority_AC_Authority");
+
+                    b.Navigation("AuthorityCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupLevel", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.UserType", "UserTypeCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("UserTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityGroupLevel_UserType");
+
+                    b.Navigation("UserTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityGroupTransType", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionType", "TransactionTypeCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("TransactionTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityGroupTransType_AC_TransactionType");
+
+                    b.Navigation("TransactionTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserExportAuthority", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserAuthority_AC_Authority");
+
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "SecurityUserCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("SecurityUserCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserAuthority_SecurityUser");
+
+                    b.Navigation("AuthorityCodeNavigation");
+
+                    b.Navigation("SecurityUserCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserLevel", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "SecurityUserCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("SecurityUserCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserLevel_SecurityUser");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.UserType", "UserTypeCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("UserTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserLevel_UserType");
+
+                    b.Navigation("SecurityUserCodeNavigation");
+
+                    b.Navigation("UserTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserTemplate", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.EmailTemplateType", "EmailTemplateTypeCodeNavigation")
+                        .WithMany("AcSecurityUserTemplates")
+                        .HasForeignKey("EmailTemplateTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserTemplate_EmailTemplateType");
+
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "SecurityUserCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("SecurityUserCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserTemplate_SecurityUser");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionTemplate", "TransactionTemplateCodeNavigation")
+                        .WithMany("AcSecurityUserTemplates")
+                        .HasForeignKey("TransactionTemplateCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserTemplate_AC_TransactionTemplate");
+
+                    b.Navigation("EmailTemplateTypeCodeNavigation");
+
+                    b.Navigation("SecurityUserCodeNavigation");
+
+                    b.Navigation("TransactionTemplateCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcSecurityUserTransType", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "SecurityUserCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("SecurityUserCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserTransType_SecurityUser");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionType", "TransactionTypeCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("TransactionTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_SecurityUserTransType_AC_TransactionType");
+
+                    b.Navigation("SecurityUserCodeNavigation");
+
+                    b.Navigation("TransactionTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrack", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionType", "TransactionTypeCodeNavigation")
+                        .WithMany("AcTracks")
+                        .HasForeignKey("TransactionTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Track_AC_TransactionType");
+
+                    b.Navigation("TransactionTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrackDetail", b =>
+                {
+                    // Track details are owned by a track through the AC_TrackDetail collection. A
+                    // track with steps cannot be deleted until its steps are removed.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrack", "TrackCodeNavigation")
+                        .WithMany("AC_TrackDetail")
+                        .HasForeignKey("TrackCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TrackDetail_AC_Track");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.UserType", "UserTypeCodeNavigation")
+                        .WithMany("AcTrackDetails")
+                        .HasForeignKey("UserTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TrackDetail_UserType");
+
+                    b.Navigation("TrackCodeNavigation");
+
+                    b.Navigation("UserTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransaction", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Transaction_AC_Authority");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcPriorityDegree", "PriorityDegreeCodeNavigation")
+                        .WithMany("AcTransactions")
+                        .HasForeignKey("PriorityDegreeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Transaction_AC_PriorityDegree");
+
+                    // The category is optional, matching the nullable TransactionCategoryCode.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionCategory", "TransactionCategoryCodeNavigation")
+                        .WithMany("AcTransactions")
+                        .HasForeignKey("TransactionCategoryCode")
+                        .HasConstraintName("FK_AC_Transaction_AC_TransactionCategory");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionStatus", "TransactionStatusCodeNavigation")
+                        .WithMany("AcTransactions")
+                        .HasForeignKey("TransactionStatusCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_Transaction_AC_TransactionStatus");
+
+                    b.Navigation("AuthorityCodeNavigation");
+
+                    b.Navigation("PriorityDegreeCodeNavigation");
+
+                    b.Navigation("TransactionCategoryCodeNavigation");
+
+                    b.Navigation("TransactionStatusCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionAuthority", b =>
+                {
+                    // This is the only relationship configured for AcTransactionAuthority. Its
+                    // transaction and authority codes are not enforced.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcActionType", "ActionTypeCodeNavigation")
+                        .WithMany("AcTransactionAuthorities")
+                        .HasForeignKey("ActionTypeCode")
+                        .HasConstraintName("FK_AC_TransactionAuthority_AC_ActionType");
+
+                    b.Navigation("ActionTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionHistory", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransaction", "TransactionCodeNavigation")
+                        .WithMany("AcTransactionHistories")
+                        .HasForeignKey("TransactionCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionHistory_AC_Transaction");
+
+                    // An optional reply link lets a history row record a change made without any
+                    // reply.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionReply", "TransactionReplyCodeNavigation")
+                        .WithMany("AcTransactionHistories")
+                        .HasForeignKey("TransactionReplyCode")
+                        .HasConstraintName("FK_AC_TransactionHistory_AC_TransactionReply");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionStatus", "TransactionStatusCodeNavigation")
+                        .WithMany("AcTransactionHistories")
+                        .HasForeignKey("TransactionStatusCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionHistory_AC_TransactionStatus");
+
+                    b.Navigation("TransactionCodeNavigation");
+
+                    b.Navigation("TransactionReplyCodeNavigation");
+
+                    b.Navigation("TransactionStatusCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionReply", b =>
+                {
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionReply_AC_Authority");
+
+                    // Three separate AC_Authority relationships on replies each have their own
+                    // constraint name. Removing one name would leave EF unable to map the existing
+                    // foreign key.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "ExportAuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("ExportAuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionReply_AC_AuthorityExport");
+
+                    // Only the recommended authority is optional among the three authority links
+                    // on a reply.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "RecommendedAuthorityCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("RecommendedAuthorityCode")
+                        .HasConstraintName("FK_AC_TransactionReply_RecommendedAuthority");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionStatus", "ReplyStatusCodeNavigation")
+                        .WithMany("AcTransactionReplies")
+                        .HasForeignKey("ReplyStatusCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionReply_AC_TransactionStatus");
+
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransaction", "TransactionCodeNavigation")
+                        .WithMany("AcTransactionReplies")
+                        .HasForeignKey("TransactionCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionReply_AC_Transaction");
+
+                    b.Navigation("AuthorityCodeNavigation");
+
+                    b.Navigation("ExportAuthorityCodeNavigation");
+
+                    b.Navigation("RecommendedAuthorityCodeNavigation");
+
+                    b.Navigation("ReplyStatusCodeNavigation");
+
+                    b.Navigation("TransactionCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionTemplate", b =>
+                {
+                    // The constraint name keeps the "Templet" spelling so that it matches the
+                    // existing database object.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.EmailTemplateType", "EmailTemplateTypeCodeNavigation")
+                        .WithMany("AcTransactionTemplates")
+                        .HasForeignKey("EmailTemplateTypeCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_AC_TransactionTemplet_EmailTemplateType");
+
+                    b.Navigation("EmailTemplateTypeCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserAuthority", b =>
+                {
+                    // WithMany("SecurityUserAuthorities") exposes the assignments from
+                    // AC_Authority, and the collection is declared again at the end of the model.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", "AuthorityCodeNavigation")
+                        .WithMany("SecurityUserAuthorities")
+                        .HasForeignKey("AuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserAuthority_AC_Authority");
+
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "SecurityUserCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("SecurityUserCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserAuthority_SecurityUser");
+
+                    b.Navigation("AuthorityCodeNavigation");
+
+                    b.Navigation("SecurityUserCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserAuthorityHistory", b =>
+                {
+                    // A required link to the assignment row means that history blocks deletion of
+                    // that assignment under the default restrict behaviour.
+                    b.HasOne("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserAuthority", "SecurityUserAuthorityCodeNavigation")
+                        .WithMany("SecurityUserAuthorityHistories")
+                        .HasForeignKey("SecurityUserAuthorityCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserAuthorityHistory_SecurityUserAuthority");
+
+                    b.Navigation("SecurityUserAuthorityCodeNavigation");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserLocation", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.Location", "LocationCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("LocationCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserLocation_Location");
+
+                    b.HasOne("SharedKernel.Global.Entities.SecurityUser", "SecurityUserCodeNavigation")
+                        .WithMany()
+                        .HasForeignKey("SecurityUserCode")
+                        .IsRequired()
+                        .HasConstraintName("FK_SecurityUserLocation_SecurityUser");
+
+                    b.Navigation("LocationCodeNavigation");
+
+                    b.Navigation("SecurityUserCodeNavigation");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Department", b =>
+                {
+                    // Links between the shared HR tables are part of the model for navigation
+                    // only. Their constraints already exist and are never created by these
+                    // migrations.
+                    b.HasOne("SharedKernel.Global.Entities.Division", "Division")
+                        .WithMany("Departments")
+                        .HasForeignKey("DivisionCode")
+                        .HasConstraintName("FK_Departments_Divisions");
+
+                    b.Navigation("Division");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Employee", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.Location", "Location")
+                        .WithMany("Employees")
+                        .HasForeignKey("LocationCode")
+                        .HasConstraintName("FK_Employees_Location");
+
+                    b.HasOne("SharedKernel.Global.Entities.Section", "Section")
+                        .WithMany("Employees")
+                        .HasForeignKey("SectionCode")
+                        .HasConstraintName("FK_Employees_Sections");
+
+                    b.Navigation("Location");
+
+                    b.Navigation("Section");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.EmployeesExtend", b =>
+                {
+                    // The dependent side of this one-to-one is EmployeesExtend, and its primary
+                    // key EmployeeExtendCode is also the foreign key. An extension row can
+                    // therefore only exist for an EmployeeCode that already exists, and there is
+                    // at most one per employee. Because the key doubles as the link, the extension
+                    // row has no identity column of its own and must be inserted with the
+                    // employee's code.
+                    b.HasOne("SharedKernel.Global.Entities.Employee", "EmployeeExtend")
+                        .WithOne("EmployeesExtend")
+                        .HasForeignKey("SharedKernel.Global.Entities.EmployeesExtend", "EmployeeExtendCode")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeesExtend_Employees");
+
+                    b.Navigation("EmployeeExtend");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Section", b =>
+                {
+                    b.HasOne("SharedKernel.Global.Entities.Department", "Department")
+                        .WithMany("Sections")
+                        .HasForeignKey("DepartmentCode")
+                        .HasConstraintName("FK_Sections_Departments");
+
+                    b.Navigation("Department");
+                });
+
+            // The closing blocks declare the collection sides of relationships set up above, so EF
+            // can use both navigations.
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AC_Authority", b =>
+                {
+                    b.Navigation("SecurityUserAuthorities");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcActionType", b =>
+                {
+                    b.Navigation("AcTransactionAuthorities");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecision", b =>
+                {
+                    b.Navigation("DecisionFiles");
+
+                    b.Navigation("DecisionLocations");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcDecisionType", b =>
+                {
+                    b.Navigation("AcDecisions");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcPriorityDegree", b =>
+                {
+                    b.Navigation("AcTransactions");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTrack", b =>
+                {
+                    b.Navigation("AC_TrackDetail");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransaction", b =>
+                {
+                    b.Navigation("AcTransactionHistories");
+
+                    b.Navigation("AcTransactionReplies");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionCategory", b =>
+                {
+                    b.Navigation("AcTransactions");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionReply", b =>
+                {
+                    b.Navigation("AcTransactionHistories");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionStatus", b =>
+                {
+                    b.Navigation("AcTransactionHistories");
+
+                    b.Navigation("AcTransactionReplies");
+
+                    b.Navigation("AcTransactions");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionTemplate", b =>
+                {
+                    b.Navigation("AcSecurityUserTemplates");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.AcTransactionType", b =>
+                {
+                    b.Navigation("AcEmployeeTracks");
+
+                    b.Navigation("AcTracks");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.EmailTemplateType", b =>
+                {
+                    b.Navigation("AcSecurityUserTemplates");
+
+                    b.Navigation("AcTransactionTemplates");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.SecurityUserAuthority", b =>
+                {
+                    b.Navigation("SecurityUserAuthorityHistories");
+                });
+
+            modelBuilder.Entity("DAL.TelleTor.Entities.AdminComm.BasicData.UserType", b =>
+                {
+                    b.Navigation("AcTrackDetails");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Department", b =>
+                {
+                    b.Navigation("Sections");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Division", b =>
+                {
+                    b.Navigation("Departments");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Employee", b =>
+                {
+                    b.Navigation("EmployeesExtend");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Location", b =>
+                {
+                    b.Navigation("Employees");
+                });
+
+            modelBuilder.Entity("SharedKernel.Global.Entities.Section", b =>
+                {
+                    b.Navigation("Employees");
+                });
+        }
+    }
+}
