@@ -10,6 +10,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace Migrations.TelleTor.Migrations
 {
+    [DbContext(typeof(TelleTorContext))]
+    [Migration("20250903150000_AC_DecisionLocation_LocationAC_Decision_ModifiedUserAC_Decision_CreatedUser")]
     public partial class AC_DecisionLocation_LocationAC_Decision_ModifiedUserAC_Decision_CreatedUser : Migration
     {
         /// <inheritdoc />

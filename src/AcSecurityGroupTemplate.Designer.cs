@@ -1,6 +1,6 @@
 #pragma warning disable 612, 618
 using System;
-using DAL.SSTCollection.ApplicationContext;
+using DAL.TelleTor.ApplicationContext;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -10,7 +10,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace Migrations.TelleTor.Migrations
 {
-    [DbContext(typeof(SSTCollectionContext))]
+    [DbContext(typeof(TelleTorContext))]
     [Migration("20250630093758_AcSecurityGroupTemplate")]
     public partial class AcSecurityGroupTemplate : Migration
     {

@@ -3,14 +3,13 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Migrations.Operations.Builders;
-using Microsoft.EntityFrameworkCore.SqlServer.Metadata.Builders;
 
 #nullable disable
 
 namespace Migrations.TelleTor.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(DAL.SSTCollection.ApplicationContext.SSTCollectionContext))]
+    [DbContext(typeof(DAL.TelleTor.ApplicationContext.TelleTorContext))]
     [Migration("20250624100727_AcTrackDetail")]
     public partial class AcTrackDetail : Migration
     {

@@ -1,11 +1,9 @@
 using System;
 using DAL.TelleTor.ApplicationContext;
-using DAL.TelleTor.Entities.AdminComm.BasicData;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
-using SharedKernel.Global.Entities;
 
 #nullable disable
 

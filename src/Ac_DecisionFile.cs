@@ -1,5 +1,7 @@
 using System;
+using DAL.TelleTor.ApplicationContext;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 
@@ -8,8 +10,45 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Migrations.TelleTor.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(TelleTorContext))]
+    [Migration("20250903140000_Ac_DecisionFile")]
     public partial class Ac_DecisionFile : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "AC_DecisionFile",
+                columns: table => new
+                {
+                    DecisionFileCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    DecisionCode = table.Column<int>(type: "int", nullable: false),
+                    FilePath = table.Column<string>(type: "nvarchar(250)", maxLength: 250, nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_AC_DecisionFile", x => x.DecisionFileCode);
+                    table.ForeignKey(
+                        name: "FK_AC_DecisionFile_AC_Decision",
+                        column: x => x.DecisionCode,
+                        principalTable: "AC_Decision",
+                        principalColumn: "DecisionCode");
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_DecisionFile_DecisionCode",
+                table: "AC_DecisionFile",
+                column: "DecisionCode");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "AC_DecisionFile");
+        }
+
         /// <inheritdoc />
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {

@@ -1,4 +1,4 @@
-using DAL.SSTCollection.ApplicationContext;
+using DAL.TelleTor.ApplicationContext;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
@@ -7,7 +7,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Migrations.TelleTor.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(SSTCollectionContext))]
+    [DbContext(typeof(TelleTorContext))]
     [Migration("20250903131306_Ac_DecisionLocation")]
     public partial class Ac_DecisionLocation : Migration
     {
