@@ -30,22 +30,16 @@ namespace Migrations.TelleTor.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_AC_DecisionAuthority", x => x.DecisionAuthorityCode);
-                    // Deleting an AC_Authority row deletes its AC_DecisionAuthority rows as well,
-                    // through this cascade.
                     table.ForeignKey(
                         name: "FK_AC_DecisionAuthority_AC_Authority",
                         column: x => x.AuthorityCode,
                         principalTable: "AC_Authority",
-                        principalColumn: "AuthorityCode",
-                        onDelete: ReferentialAction.Cascade);
-                    // Deleting an AC_Decision row likewise cascades to every authority row
-                    // recorded for it.
+                        principalColumn: "AuthorityCode");
                     table.ForeignKey(
                         name: "FK_AC_DecisionAuthority_AC_Decision",
                         column: x => x.DecisionCode,
                         principalTable: "AC_Decision",
-                        principalColumn: "DecisionCode",
-                        onDelete: ReferentialAction.Cascade);
+                        principalColumn: "DecisionCode");
                     // No onDelete is given, so a SecurityUser still referenced by RecievedBy
                     // cannot be deleted while the row points at it.
                     table.ForeignKey(
@@ -55,8 +49,8 @@ namespace Migrations.TelleTor.Migrations
                         principalColumn: "SecurityUserCode");
                 });
 
-            // Each foreign key column gets its own index so joins and cascade deletes from the
-            // parent tables do not scan this table.
+            // Each foreign key column gets its own index so joins from the parent tables do not
+            // scan this table.
             migrationBuilder.CreateIndex(
                 name: "IX_AC_DecisionAuthority_AuthorityCode",
                 table: "AC_DecisionAuthority",

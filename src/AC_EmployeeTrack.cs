@@ -19,11 +19,37 @@ namespace Migrations.TelleTor.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.CreateTable(
+                name: "AC_EmployeeTrack",
+                columns: table => new
+                {
+                    EmployeeTrackCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    TransactionTypeCode = table.Column<int>(type: "int", nullable: false),
+                    EmployeeCode = table.Column<int>(type: "int", nullable: false),
+                    TrackCode = table.Column<int>(type: "int", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_AC_EmployeeTrack", x => x.EmployeeTrackCode);
+                    table.ForeignKey(
+                        name: "FK_AC_EmployeeTrack_AC_TransactionType",
+                        column: x => x.TransactionTypeCode,
+                        principalTable: "AC_TransactionType",
+                        principalColumn: "TransactionTypeCode");
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_EmployeeTrack_TransactionTypeCode",
+                table: "AC_EmployeeTrack",
+                column: "TransactionTypeCode");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropTable(
+                name: "AC_EmployeeTrack");
         }
 
         /// <inheritdoc />

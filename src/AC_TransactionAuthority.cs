@@ -1,3 +1,4 @@
+using System;
 using DAL.TelleTor.ApplicationContext;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -14,71 +15,41 @@ public partial class AC_TransactionAuthority : Migration
     /// <inheritdoc />
     protected override void Up(MigrationBuilder migrationBuilder)
     {
-        // Making Status nullable keeps every existing true/false value. Only new or updated rows
-        // can hold null.
-        migrationBuilder.AlterColumn<bool>(
-            name: "Status",
-            table: "TransactionAuthority",
-            type: "bit",
-            nullable: true,
-            oldClrType: typeof(bool),
-            oldType: "bit");
+        migrationBuilder.CreateTable(
+            name: "AC_TransactionAuthority",
+            columns: table => new
+            {
+                TransactionAuthorityCode = table.Column<int>(type: "int", nullable: false)
+                    .Annotation("SqlServer:Identity", "1, 1"),
+                ActionTypeCode = table.Column<int>(type: "int", nullable: true),
+                AuthorityCode = table.Column<int>(type: "int", nullable: false),
+                IsRecieved = table.Column<bool>(type: "bit", nullable: true),
+                NeedReply = table.Column<bool>(type: "bit", nullable: false),
+                ReceivingDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                ReceivingDateHijri = table.Column<string>(type: "nvarchar(10)", maxLength: 10, nullable: true),
+                RecievedBy = table.Column<int>(type: "int", nullable: true),
+                TransactionCode = table.Column<int>(type: "int", nullable: false)
+            },
+            constraints: table =>
+            {
+                table.PrimaryKey("PK_AC_TransactionAuthority", x => x.TransactionAuthorityCode);
+                table.ForeignKey(
+                    name: "FK_AC_TransactionAuthority_AC_ActionType",
+                    column: x => x.ActionTypeCode,
+                    principalTable: "AC_ActionType",
+                    principalColumn: "ActionTypeCode");
+            });
 
-        // Non-unique index, so duplicate registrant names stay allowed.
         migrationBuilder.CreateIndex(
-            name: "IX_Victim_RegistrantFullName",
-            table: "Victim",
-            column: "RegistrantFullName");
-
-        migrationBuilder.CreateIndex(
-            name: "IX_VictimProposedAmends_RegistrantFullName",
-            table: "VictimProposedAmends",
-            column: "RegistrantFullName");
-
-        migrationBuilder.CreateIndex(
-            name: "IX_TransactionAuthority_RegistrantNationalId",
-            table: "TransactionAuthority",
-            column: "RegistrantNationalId");
-
-        migrationBuilder.CreateIndex(
-            name: "IX_TransactionAuthority_RegistrantPhoneNumber",
-            table: "TransactionAuthority",
-            column: "RegistrantPhoneNumber");
+            name: "IX_AC_TransactionAuthority_ActionTypeCode",
+            table: "AC_TransactionAuthority",
+            column: "ActionTypeCode");
     }
 
     /// <inheritdoc />
     protected override void Down(MigrationBuilder migrationBuilder)
     {
-        // Down drops the indexes before restoring Status, in the reverse order of Up. None of
-        // these indexes covers Status, so the order is not required, but it keeps the rollback a
-        // mirror of Up.
-        migrationBuilder.DropIndex(
-            name: "IX_Victim_RegistrantFullName",
-            table: "Victim");
-
-        migrationBuilder.DropIndex(
-            name: "IX_VictimProposedAmends_RegistrantFullName",
-            table: "VictimProposedAmends");
-
-        migrationBuilder.DropIndex(
-            name: "IX_TransactionAuthority_RegistrantNationalId",
-            table: "TransactionAuthority");
-
-        migrationBuilder.DropIndex(
-            name: "IX_TransactionAuthority_RegistrantPhoneNumber",
-            table: "TransactionAuthority");
-
-        // Reverting to NOT NULL with defaultValue false lets EF Core fill rows whose Status became
-        // null after Up, so the ALTER does not fail on them. Those rows come back as false, so
-        // rolling back loses the distinction between unset and false.
-        migrationBuilder.AlterColumn<bool>(
-            name: "Status",
-            table: "TransactionAuthority",
-            type: "bit",
-            nullable: false,
-            defaultValue: false,
-            oldClrType: typeof(bool),
-            oldType: "bit",
-            oldNullable: true);
+        migrationBuilder.DropTable(
+            name: "AC_TransactionAuthority");
     }
 }

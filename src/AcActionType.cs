@@ -10,22 +10,27 @@ namespace Migrations.TelleTor.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Existing rows get false, since a non-null bit column needs a default.
-            migrationBuilder.AddColumn<bool>(
-                name: "NeedReply",
-                table: "AC_ActionType",
-                type: "bit",
-                nullable: false,
-                defaultValue: false);
+            migrationBuilder.CreateTable(
+                name: "AC_ActionType",
+                columns: table => new
+                {
+                    ActionTypeCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    Arabic_Name = table.Column<string>(type: "nvarchar(150)", maxLength: 150, nullable: false),
+                    Name = table.Column<string>(type: "nvarchar(150)", maxLength: 150, nullable: false),
+                    NeedReply = table.Column<bool>(type: "bit", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_AC_ActionType", x => x.ActionTypeCode);
+                });
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Dropping the column discards every stored NeedReply value.
-            migrationBuilder.DropColumn(
-                name: "NeedReply",
-                table: "AC_ActionType");
+            migrationBuilder.DropTable(
+                name: "AC_ActionType");
         }
     }
 }

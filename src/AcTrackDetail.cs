@@ -16,25 +16,47 @@ namespace Migrations.TelleTor.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Existing AccountingLogs rows are backfilled with false, which lets the column be
-            // added as non-nullable on a populated table; without the default, SQL Server would
-            // reject the NOT NULL column.
-            migrationBuilder.AddColumn<bool>(
-                name: "HasLabel",
-                table: "AccountingLogs",
-                type: "bit",
-                nullable: false,
-                defaultValue: false);
+            migrationBuilder.CreateTable(
+                name: "AC_TrackDetail",
+                columns: table => new
+                {
+                    TrackDetailCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    TrackCode = table.Column<int>(type: "int", nullable: false),
+                    UserTypeCode = table.Column<int>(type: "int", nullable: false),
+                    StepNumber = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_AC_TrackDetail", x => x.TrackDetailCode);
+                    table.ForeignKey(
+                        name: "FK_AC_TrackDetail_AC_Track",
+                        column: x => x.TrackCode,
+                        principalTable: "AC_Track",
+                        principalColumn: "TrackCode");
+                    table.ForeignKey(
+                        name: "FK_AC_TrackDetail_UserType",
+                        column: x => x.UserTypeCode,
+                        principalTable: "UserType",
+                        principalColumn: "UserTypeCode");
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_TrackDetail_TrackCode",
+                table: "AC_TrackDetail",
+                column: "TrackCode");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_TrackDetail_UserTypeCode",
+                table: "AC_TrackDetail",
+                column: "UserTypeCode");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Dropping the column discards every stored HasLabel value, so reverting cannot be
-            // undone without data loss.
-            migrationBuilder.DropColumn(
-                name: "HasLabel",
-                table: "AccountingLogs");
+            migrationBuilder.DropTable(
+                name: "AC_TrackDetail");
         }
     }
 }

@@ -20,13 +20,131 @@ namespace Migrations.TelleTor.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.CreateTable(
+                name: "AC_Transaction",
+                columns: table => new
+                {
+                    TransactionCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    AuthorityCode = table.Column<int>(type: "int", nullable: false),
+                    AuthorityContent = table.Column<string>(type: "nvarchar(max)", nullable: true),
+                    AuthoritySerial = table.Column<string>(type: "nvarchar(20)", maxLength: 20, nullable: true),
+                    Body = table.Column<string>(type: "nvarchar(max)", nullable: true),
+                    BodyConfidentialityDegree = table.Column<byte>(type: "tinyint", nullable: true, comment: "1:Secret\r\n2:Other"),
+                    ConfidentialityDegree = table.Column<byte>(type: "tinyint", nullable: true, comment: "1:Secret\r\n2:Other"),
+                    CreatedBy = table.Column<int>(type: "int", nullable: false),
+                    CreationDate = table.Column<DateTime>(type: "datetime", nullable: false),
+                    CreationDateHijri = table.Column<string>(type: "nvarchar(10)", maxLength: 10, nullable: false),
+                    EmpTransactionCode = table.Column<int>(type: "int", nullable: true),
+                    IsExternal = table.Column<bool>(type: "bit", nullable: false),
+                    LocationCode = table.Column<byte>(type: "tinyint", nullable: false),
+                    ModificationDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ModificationDateHijri = table.Column<string>(type: "nvarchar(10)", maxLength: 10, nullable: true),
+                    ModifiedBy = table.Column<int>(type: "int", nullable: true),
+                    PriorityDegreeCode = table.Column<int>(type: "int", nullable: false),
+                    Subject = table.Column<string>(type: "nvarchar(150)", maxLength: 150, nullable: false),
+                    TransactionCategoryCode = table.Column<int>(type: "int", nullable: true),
+                    TransactionDate = table.Column<DateTime>(type: "datetime", nullable: false),
+                    TransactionDateHijri = table.Column<string>(type: "nvarchar(10)", maxLength: 10, nullable: false),
+                    TransactionSerial = table.Column<int>(type: "int", nullable: true),
+                    TransactionStatusCode = table.Column<int>(type: "int", nullable: false),
+                    TransactionTemplateCode = table.Column<int>(type: "int", nullable: true),
+                    TransactionYear = table.Column<byte>(type: "tinyint", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Transaction", x => x.TransactionCode);
+                    table.ForeignKey(
+                        name: "FK_AC_Transaction_AC_Authority",
+                        column: x => x.AuthorityCode,
+                        principalTable: "AC_Authority",
+                        principalColumn: "AuthorityCode");
+                });
 
+            migrationBuilder.CreateTable(
+                name: "AC_TransactionReply",
+                columns: table => new
+                {
+                    TransactionReplyCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    AuthorityCode = table.Column<int>(type: "int", nullable: false),
+                    ExportAuthorityCode = table.Column<int>(type: "int", nullable: false),
+                    RecommendedAuthorityCode = table.Column<int>(type: "int", nullable: true),
+                    TransactionCode = table.Column<int>(type: "int", nullable: false),
+                    ActionTypeCode = table.Column<int>(type: "int", nullable: true),
+                    AuthorityContent = table.Column<string>(type: "nvarchar(max)", nullable: true),
+                    BodyConfidentialityDegree = table.Column<byte>(type: "tinyint", nullable: true, comment: "1:Secret\r\n2:Other"),
+                    ConfidentialityDegree = table.Column<byte>(type: "tinyint", nullable: true, comment: "1:Secret\r\n2:Other"),
+                    CreatedBy = table.Column<int>(type: "int", nullable: false),
+                    CreationDate = table.Column<DateTime>(type: "datetime", nullable: false),
+                    CreationDateHijri = table.Column<string>(type: "nvarchar(10)", maxLength: 10, nullable: false),
+                    ModificationDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ModificationDateHijri = table.Column<string>(type: "nvarchar(10)", maxLength: 10, nullable: true),
+                    ModifiedBy = table.Column<int>(type: "int", nullable: true),
+                    PriorityDegreeCode = table.Column<int>(type: "int", nullable: true),
+                    ReplyBody = table.Column<string>(type: "nvarchar(max)", nullable: true),
+                    ReplyStatusCode = table.Column<int>(type: "int", nullable: false),
+                    TransactionTemplateCode = table.Column<int>(type: "int", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_TransactionReply", x => x.TransactionReplyCode);
+                    table.ForeignKey(
+                        name: "FK_AC_TransactionReply_AC_Authority",
+                        column: x => x.AuthorityCode,
+                        principalTable: "AC_Authority",
+                        principalColumn: "AuthorityCode");
+                    table.ForeignKey(
+                        name: "FK_AC_TransactionReply_AC_AuthorityExport",
+                        column: x => x.ExportAuthorityCode,
+                        principalTable: "AC_Authority",
+                        principalColumn: "AuthorityCode");
+                    table.ForeignKey(
+                        name: "FK_AC_TransactionReply_AC_Transaction",
+                        column: x => x.TransactionCode,
+                        principalTable: "AC_Transaction",
+                        principalColumn: "TransactionCode");
+                    table.ForeignKey(
+                        name: "FK_AC_TransactionReply_RecommendedAuthority",
+                        column: x => x.RecommendedAuthorityCode,
+                        principalTable: "AC_Authority",
+                        principalColumn: "AuthorityCode");
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_Transaction_AuthorityCode",
+                table: "AC_Transaction",
+                column: "AuthorityCode");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_TransactionReply_AuthorityCode",
+                table: "AC_TransactionReply",
+                column: "AuthorityCode");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_TransactionReply_ExportAuthorityCode",
+                table: "AC_TransactionReply",
+                column: "ExportAuthorityCode");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_TransactionReply_RecommendedAuthorityCode",
+                table: "AC_TransactionReply",
+                column: "RecommendedAuthorityCode");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_TransactionReply_TransactionCode",
+                table: "AC_TransactionReply",
+                column: "TransactionCode");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropTable(
+                name: "AC_TransactionReply");
 
+            migrationBuilder.DropTable(
+                name: "AC_Transaction");
         }
 
         /// <inheritdoc />

@@ -14,36 +14,36 @@ namespace Migrations.TelleTor.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The index is dropped before the rename because its name still refers to the old
-            // column; after the rename no index exists on DecisionLocationId.
-            migrationBuilder.DropIndex(
-                name: "IX_Tacticals_DecisionMakingAuthorityId",
-                schema: "apc",
-                table: "Tacticals");
+            migrationBuilder.CreateTable(
+                name: "AC_DecisionLocation",
+                columns: table => new
+                {
+                    DecisionLocationCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    DecisionCode = table.Column<int>(type: "int", nullable: false),
+                    LocationCode = table.Column<byte>(type: "tinyint", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_AC_DecisionLocation", x => x.DecisionLocationCode);
+                    table.ForeignKey(
+                        name: "FK_AC_DecisionLocation_AC_Decision",
+                        column: x => x.DecisionCode,
+                        principalTable: "AC_Decision",
+                        principalColumn: "DecisionCode");
+                });
 
-            migrationBuilder.RenameColumn(
-                name: "DecisionMakingAuthorityId",
-                schema: "apc",
-                table: "Tacticals",
-                newName: "DecisionLocationId");
+            migrationBuilder.CreateIndex(
+                name: "IX_AC_DecisionLocation_DecisionCode",
+                table: "AC_DecisionLocation",
+                column: "DecisionCode");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // The column is renamed back first so that CreateIndex can find it under
-            // DecisionMakingAuthorityId, the name the restored index is built on.
-            migrationBuilder.RenameColumn(
-                name: "DecisionLocationId",
-                schema: "apc",
-                table: "Tacticals",
-                newName: "DecisionMakingAuthorityId");
-
-            migrationBuilder.CreateIndex(
-                name: "IX_Tacticals_DecisionMakingAuthorityId",
-                schema: "apc",
-                table: "Tacticals",
-                column: "DecisionMakingAuthorityId");
+            migrationBuilder.DropTable(
+                name: "AC_DecisionLocation");
         }
     }
 }

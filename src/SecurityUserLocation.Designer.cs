@@ -16,13 +16,46 @@ namespace Migrations.TelleTor.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.CreateTable(
+                name: "SecurityUserLocation",
+                columns: table => new
+                {
+                    SecurityUserLocationCode = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    LocationCode = table.Column<byte>(type: "tinyint", nullable: false),
+                    SecurityUserCode = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_SecurityUserLocation", x => x.SecurityUserLocationCode);
+                    table.ForeignKey(
+                        name: "FK_SecurityUserLocation_Location",
+                        column: x => x.LocationCode,
+                        principalTable: "Location",
+                        principalColumn: "LocationCode");
+                    table.ForeignKey(
+                        name: "FK_SecurityUserLocation_SecurityUser",
+                        column: x => x.SecurityUserCode,
+                        principalTable: "SecurityUser",
+                        principalColumn: "SecurityUserCode");
+                });
 
+            migrationBuilder.CreateIndex(
+                name: "IX_SecurityUserLocation_LocationCode",
+                table: "SecurityUserLocation",
+                column: "LocationCode");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_SecurityUserLocation_SecurityUserCode",
+                table: "SecurityUserLocation",
+                column: "SecurityUserCode");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-
+            migrationBuilder.DropTable(
+                name: "SecurityUserLocation");
         }
 
         /// <inheritdoc />

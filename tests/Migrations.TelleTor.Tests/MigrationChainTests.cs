@@ -1,5 +1,10 @@
+using System.Text.RegularExpressions;
 using DAL.TelleTor.ApplicationContext;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Xunit;
 
 namespace Migrations.TelleTor.Tests
@@ -33,12 +38,79 @@ namespace Migrations.TelleTor.Tests
             "20250903150000_AC_DecisionLocation_LocationAC_Decision_ModifiedUserAC_Decision_CreatedUser",
         };
 
+        /// <summary>The 33 tables that the chain creates, in the order of shared/chain.md.</summary>
+        private static readonly string[] ChainTables =
+        {
+            "AC_Authority", "AC_AuthorityDelegation", "AC_Decision", "SecurityUserAuthority",
+            "SecurityUserAuthorityHistory", "AC_Transaction", "AC_TransactionReply", "SecurityUserLocation",
+            "AC_SecurityGroupExportAuthority", "AC_SecurityUserExportAuthority", "AC_TransactionType", "UserType",
+            "AC_SecurityGroupTransType", "AC_SecurityUserTransType", "AC_SecurityGroupLevel", "AC_SecurityUserLevel",
+            "AC_PriorityDegree", "AC_Track", "AC_EmployeeTrack", "AC_DecisionType", "AC_TransactionStatus",
+            "AC_TransactionHistory", "AC_TrackDetail", "AC_ActionType", "AC_TransactionAuthority", "EmailTemplateType",
+            "AC_TransactionTemplate", "AC_SecurityUserTemplate", "AC_SecurityGroupTemplate", "AC_TransactionCategory",
+            "AC_DecisionAuthority", "AC_DecisionLocation", "AC_DecisionFile",
+        };
+
+        private static TelleTorContext CreateContext() => new TelleTorContextFactory().CreateDbContext(Array.Empty<string>());
+
         [Fact]
         public void DesignTimeContextListsTheWholeChainInOrder()
         {
-            using var context = new TelleTorContextFactory().CreateDbContext(Array.Empty<string>());
+            using var context = CreateContext();
 
             Assert.Equal(ChainIds, context.Database.GetMigrations());
+        }
+
+        [Fact]
+        public void EachMigrationTakesThePreviousTargetModelToItsOwn()
+        {
+            using var context = CreateContext();
+            var migrationsAssembly = context.GetService<IMigrationsAssembly>();
+            var differ = context.GetService<IMigrationsModelDiffer>();
+            var initializer = context.GetService<IModelRuntimeInitializer>();
+            var sqlGenerator = context.GetService<IMigrationsSqlGenerator>();
+            string Sql(IReadOnlyList<MigrationOperation> operations, IModel model)
+                => string.Join("GO\n", sqlGenerator.Generate(operations, model).Select(command => command.CommandText));
+
+            var wrong = new List<string>();
+            IModel previous = null;
+            foreach (var (id, type) in migrationsAssembly.Migrations)
+            {
+                var migration = migrationsAssembly.CreateMigration(type, context.Database.ProviderName);
+                var current = initializer.Initialize(migration.TargetModel, designTime: true);
+                if (Sql(migration.UpOperations, current)
+                    != Sql(differ.GetDifferences(previous?.GetRelationalModel(), current.GetRelationalModel()), current))
+                {
+                    wrong.Add(id + " Up");
+                }
+                if (Sql(migration.DownOperations, previous)
+                    != Sql(differ.GetDifferences(current.GetRelationalModel(), previous?.GetRelationalModel()), previous))
+                {
+                    wrong.Add(id + " Down");
+                }
+                previous = current;
+            }
+
+            Assert.Empty(wrong);
+        }
+
+        [Fact]
+        public void ScriptCreatesTheChainTablesAndRollsBackTheLastTwo()
+        {
+            using var context = CreateContext();
+            var migrator = context.GetService<IMigrator>();
+
+            var created = Regex.Matches(migrator.GenerateScript(), @"CREATE TABLE \[(\w+)\]")
+                .Select(match => match.Groups[1].Value)
+                .Where(table => table != "__EFMigrationsHistory");
+            Assert.Equal(ChainTables, created);
+
+            var rollback = migrator.GenerateScript(ChainIds[^1], "20250903122009_AC_DecisionAuthority");
+            Assert.Contains("DROP TABLE [AC_DecisionFile];", rollback);
+            Assert.Contains("DROP TABLE [AC_DecisionLocation];", rollback);
+            Assert.Contains($"WHERE [MigrationId] = N'{ChainIds[^2]}';", rollback);
+            Assert.Contains($"WHERE [MigrationId] = N'{ChainIds[^3]}';", rollback);
+            Assert.DoesNotContain("CREATE TABLE", rollback);
         }
     }
 }
