@@ -10,9 +10,9 @@ namespace DAL.TelleTor.ApplicationContext
     /// </summary>
     public class TelleTorContextFactory : IDesignTimeDbContextFactory<TelleTorContext>
     {
-        public const string ConnectionStringVariable = "ConnectionStrings__TelleTor";
+        private const string ConnectionStringVariable = "ConnectionStrings__TelleTor";
 
-        public const string LocalConnectionString =
+        private const string LocalConnectionString =
             "Server=localhost;Database=TelleTor;Trusted_Connection=True;TrustServerCertificate=True";
 
         public TelleTorContext CreateDbContext(string[] args)
