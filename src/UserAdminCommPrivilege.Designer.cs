@@ -2444,9 +2444,6 @@ namespace Migrations.TelleTor.Migrations
                     b.Property<int?>("EmployeeCode")
                         .HasColumnType("int");
 
-                    b.Property<int?>("EmployeeCodeNavigationEmployeeCode")
-                        .HasColumnType("int");
-
                     b.Property<bool>("IsActive")
                         .HasColumnType("bit");
 
@@ -2494,7 +2491,7 @@ namespace Migrations.TelleTor.Migrations
 
                     b.HasKey("SecurityUserCode");
 
-                    b.HasIndex("EmployeeCodeNavigationEmployeeCode");
+                    b.HasIndex("EmployeeCode");
 
                     b.ToTable("SecurityUser", (string)null, t =>
                         {
@@ -2845,7 +2842,7 @@ namespace Migrations.TelleTor.Migrations
                 {
                     b.HasOne("SharedKernel.Global.Entities.Employee", "EmployeeCodeNavigation")
                         .WithMany()
-                        .HasForeignKey("EmployeeCodeNavigationEmployeeCode");
+                        .HasForeignKey("EmployeeCode");
 
                     b.Navigation("EmployeeCodeNavigation");
                 });

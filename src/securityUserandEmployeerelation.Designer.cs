@@ -2212,9 +2212,6 @@ namespace Migrations.TelleTor.Migrations
                     b.Property<int?>("EmployeeCode")
                         .HasColumnType("int");
 
-                    b.Property<int?>("EmployeeCodeNavigationEmployeeCode")
-                        .HasColumnType("int");
-
                     b.Property<bool>("IsActive")
                         .HasColumnType("bit");
 
@@ -2262,7 +2259,7 @@ namespace Migrations.TelleTor.Migrations
 
                     b.HasKey("SecurityUserCode");
 
-                    b.HasIndex("EmployeeCodeNavigationEmployeeCode");
+                    b.HasIndex("EmployeeCode");
 
                     b.ToTable("SecurityUser", null, t => t.ExcludeFromMigrations(true));
                 });
@@ -2517,7 +2514,7 @@ namespace Migrations.TelleTor.Migrations
                 {
                     b.HasOne("SharedKernel.Global.Entities.Employee", "EmployeeCodeNavigation")
                         .WithMany()
-                        .HasForeignKey("EmployeeCodeNavigationEmployeeCode");
+                        .HasForeignKey("EmployeeCode");
 
                     b.Navigation("EmployeeCodeNavigation");
                 });

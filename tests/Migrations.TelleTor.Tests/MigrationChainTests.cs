@@ -95,6 +95,25 @@ namespace Migrations.TelleTor.Tests
         }
 
         [Fact]
+        public void SecurityUserJoinsItsEmployeeThroughEmployeeCode()
+        {
+            using var context = CreateContext();
+            var migrationsAssembly = context.GetService<IMigrationsAssembly>();
+
+            foreach (var type in migrationsAssembly.Migrations.Values)
+            {
+                var securityUser = migrationsAssembly.CreateMigration(type, context.Database.ProviderName)
+                    .TargetModel.FindEntityType("SharedKernel.Global.Entities.SecurityUser");
+                Assert.Null(securityUser.FindProperty("EmployeeCodeNavigationEmployeeCode"));
+                foreach (var foreignKey in securityUser.GetForeignKeys()
+                    .Where(key => key.PrincipalEntityType.Name == "SharedKernel.Global.Entities.Employee"))
+                {
+                    Assert.Equal("EmployeeCode", Assert.Single(foreignKey.Properties).Name);
+                }
+            }
+        }
+
+        [Fact]
         public void ScriptCreatesTheChainTablesAndRollsBackTheLastTwo()
         {
             using var context = CreateContext();
